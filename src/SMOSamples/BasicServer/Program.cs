@@ -23,7 +23,7 @@ namespace BasicServer
             Console.WriteLine("Platform: " + info.Platform);
             Console.WriteLine("# Processors: " + info.Processors);
             Console.WriteLine("Product: " + info.Product);
-            Console.WriteLine("Produce Level: " + info.ProductLevel);
+            Console.WriteLine("Product Level: " + info.ProductLevel);
             Console.WriteLine("Urn: " + info.Urn.ToString());
         }
     }
